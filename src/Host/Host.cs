@@ -276,4 +276,12 @@ namespace Host
         Op2008 = 2008,
         Op3000 = 3000,
     } // End of enum OpCode
+
+    public class Packet
+    {
+    } // End of class Packet
+
+    public class ArgumentSet
+    {
+    } // End of class ArgumentSet
 } // End of namespace Host
