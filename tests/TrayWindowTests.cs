@@ -88,7 +88,7 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void FitsThePictureAndHidesAfterThreeSeconds()
+        public void FitsThePictureAndHidesOnceAfterThreeSeconds()
         {
             Run(
                 window =>
@@ -97,6 +97,9 @@ namespace Security.Tests
                     var clock = Stopwatch.StartNew();
                     Assert.True(PumpUntil(() => !window.Visible, 10000));
                     Assert.InRange(clock.ElapsedMilliseconds, 2500, 10000);
+                    // Shown again from the tray, the window stays until the user hides it.
+                    Raise(TrayIcon(window), typeof(NotifyIcon), "OnDoubleClick");
+                    Assert.False(PumpUntil(() => !window.Visible, 4000));
                 },
                 window => ((PictureBox)window.Controls[0]).Image = new Bitmap(120, 80));
         }

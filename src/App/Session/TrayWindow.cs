@@ -90,6 +90,7 @@ internal class TrayWindow : Form
 
 	private void hideTimer_Tick(object sender, EventArgs e)
 	{
+		hideTimer.Enabled = false;
 		Hide();
 	}
 
