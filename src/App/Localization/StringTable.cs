@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using System.Text;
 
 namespace App.Localization
@@ -9,7 +8,6 @@ namespace App.Localization
     /// string. Each entry's offset equals the previous entry's offset plus its length. Any change
     /// to one entry's length shifts every offset after it.
     /// </summary>
-    [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
     internal class StringTable
     {
         /// <summary>
